@@ -1,4 +1,4 @@
-#:project ../001_Core/Core.csproj
+#:project ../Core/Core.csproj
 using System;
 using System.Threading;
 using Core;
